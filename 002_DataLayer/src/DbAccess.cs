@@ -1,4 +1,5 @@
 using BusinessLogic;
+using BusinessLogic.PINEntity;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -244,6 +245,35 @@ namespace DataLayer
         public List<GeneratedPINDetail> GetPINDetail(long batchId)
         {
             return dbContext.GeneratedPINDetails.Where(r => r.generatedBatchNo == batchId && r.status == 2).ToList();
+        }
+        /// <summary>
+        /// The generated PIN detail with this value, joined to its batch, request, PIN type and
+        /// category; a detail missing any of these is left out.
+        /// </summary>
+        public List<PinValidation> GetValidPIN(string pinValue)
+        {
+            return (from d in dbContext.GeneratedPINDetails
+                    join g in dbContext.GeneratedPINs on d.generatedBatchNo equals (long?)g.id
+                    join r in dbContext.PinRequests on g.requestId equals (long?)r.id
+                    join t in dbContext.PINTypes on r.pintTypeId equals (long?)t.id
+                    join c in dbContext.PINCategories on t.pinCategoryId equals (long?)c.id
+                    where d.pinValue == pinValue
+                    select new { d, g, r, t, c }).ToList()
+                    .Select(x => new PinValidation()
+                    {
+                        PinDetailId = x.d.id,
+                        PinRequestId = x.r.id,
+                        PinValue = x.d.pinValue,
+                        PinTypeId = (int)x.t.id,
+                        PinCategoryId = (int)x.c.id,
+                        IsActivated = x.d.isActivated ?? false,
+                        Status = (int)(x.d.status ?? 0),
+                        PinCategoryName = x.c.categoryName,
+                        PinTypeName = x.t.pinTypeName,
+                        GeneratedDate = x.g.generatedDate ?? default(DateTime),
+                        PinCost = x.d.cost ?? 0,
+                        FormalMultiplierPercentCost = x.t.multiplier ?? 0
+                    }).ToList();
         }
         /// <summary>
         /// A TPA matching on either user name or email is returned unchanged rather than saved.

@@ -1,6 +1,3 @@
-using BusinessLogic.Core;
-using BusinessLogic.Services;
-using DataLayer.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class ApprovalProcessType
+    {
+        public long ApprovalProcessTypeID { get; set; }
+    }
+}

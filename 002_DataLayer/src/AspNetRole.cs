@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class AspNetRole
+    {
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class AspNetRoleClaim
+    {
+        public long Id { get; set; }
+    }
+}

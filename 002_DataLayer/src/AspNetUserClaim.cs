@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class AspNetUserClaim
+    {
+        public long Id { get; set; }
+    }
+}

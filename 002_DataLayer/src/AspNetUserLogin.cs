@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class AspNetUserLogin
+    {
+        public string Id { get; set; }
+    }
+}

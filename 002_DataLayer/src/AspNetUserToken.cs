@@ -1,0 +1,7 @@
+namespace DataLayer
+{
+    public partial class AspNetUserToken
+    {
+        public string Id { get; set; }
+    }
+}
