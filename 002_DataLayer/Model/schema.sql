@@ -4,34 +4,34 @@ create table AspNetUser (
     UserName nvarchar
 );
 create table UserRole (
-    userRoleId integer primary key autoincrement,
+    userRoleId integer primary key,
     userId nvarchar,
     roleId integer
 );
 create table Role (
-    roleId integer primary key autoincrement,
+    roleId integer primary key,
     roleName nvarchar,
     ApprovalStageId integer
 );
 create table UserCompany (
-    id integer primary key autoincrement,
+    id integer primary key,
     userOrigin nvarchar,
     sessionId nvarchar
 );
 create table Company (
-    id integer primary key autoincrement,
+    id integer primary key,
     companyName nvarchar,
     companyShortName nvarchar,
     sessionId nvarchar
 );
 create table AgencyUserDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     userName nvarchar,
     email nvarchar,
     sessionId nvarchar
 );
 create table TPADetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     userName nvarchar,
     companyName nvarchar,
     surname nvarchar,
@@ -44,7 +44,7 @@ create table TPADetail (
     sessionId nvarchar
 );
 create table ProviderDeskOfficer (
-    id integer primary key autoincrement,
+    id integer primary key,
     username nvarchar,
     surname nvarchar,
     firstName nvarchar,
@@ -58,7 +58,7 @@ create table ProviderDeskOfficer (
     tsDate datetime
 );
 create table ProviderFacility (
-    id integer primary key autoincrement,
+    id integer primary key,
     wardId integer,
     providerCategoryId integer,
     providerTypeId integer,
@@ -74,18 +74,18 @@ create table ProviderFacility (
     allowSubscribe integer
 );
 create table Program (
-    id integer primary key autoincrement,
+    id integer primary key,
     programName nvarchar,
     comment nvarchar,
     sessionId nvarchar
 );
 create table PINCategory (
-    id integer primary key autoincrement,
+    id integer primary key,
     categoryName nvarchar,
     sessionId nvarchar
 );
 create table PINType (
-    id integer primary key autoincrement,
+    id integer primary key,
     pinCategoryId integer,
     pinTypeName nvarchar,
     noOfDigit integer,
@@ -93,13 +93,13 @@ create table PINType (
     cost decimal(18,2)
 );
 create table HealthZone (
-    id integer primary key autoincrement,
+    id integer primary key,
     healthZoneName nvarchar,
     bank nvarchar,
     sessionId nvarchar
 );
 create table localGovt (
-    id integer primary key autoincrement,
+    id integer primary key,
     healthZoneId integer,
     lgaName nvarchar,
     totalPopulation integer,
@@ -107,24 +107,24 @@ create table localGovt (
     lgaCode nvarchar
 );
 create table Ward (
-    id integer primary key autoincrement,
+    id integer primary key,
     lgaId integer,
     wardName nvarchar,
     sessionId nvarchar
 );
 create table LGAOfOrigin (
-    id integer primary key autoincrement,
+    id integer primary key,
     stateOfOriginId integer,
     lgaOfOriginName nvarchar,
     sessionId nvarchar
 );
 create table Ministry (
-    id integer primary key autoincrement,
+    id integer primary key,
     ministryName nvarchar,
     sessionId nvarchar
 );
 create table PinRequest (
-    id integer primary key autoincrement,
+    id integer primary key,
     requestedBy nvarchar,
     wardId integer,
     pintTypeId integer,
@@ -139,14 +139,14 @@ create table PinRequest (
     uploadId integer
 );
 create table GeneratedPIN (
-    id integer primary key autoincrement,
+    id integer primary key,
     requestId integer,
     generatedBy nvarchar,
     sessionId nvarchar,
     generatedDate datetime
 );
 create table GeneratedPINDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     generatedBatchNo integer,
     pinValue nvarchar,
     status integer,
@@ -157,7 +157,7 @@ create table GeneratedPINDetail (
     markForUpdate integer
 );
 create table UsedPremiumPinHistory (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrollmentNumber nvarchar,
     temporaryEnrollmentNumber nvarchar,
     cardSerialNumber integer,
@@ -171,7 +171,7 @@ create table UsedPremiumPinHistory (
     isReconciled bit
 );
 create table Enrollee (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeNumber nvarchar,
     firstName nvarchar,
     surname nvarchar,
@@ -210,7 +210,7 @@ create table Enrollee (
     markForUpdate integer
 );
 create table Spouse (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeId integer,
     firstName nvarchar,
     surname nvarchar,
@@ -236,7 +236,7 @@ create table Spouse (
     markForUpdate integer
 );
 create table Dependent (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeId integer,
     firstName nvarchar,
     surname nvarchar,
@@ -262,7 +262,7 @@ create table Dependent (
     markForUpdate integer
 );
 create table FingerPrint (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeId integer,
     enroleeFingerPrintId nvarchar,
     enrolleeNumber nvarchar,
@@ -277,7 +277,7 @@ create table FingerPrint (
     tsDate datetime
 );
 create table EmployeePhoto (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeId integer,
     enroleePhotoId nvarchar,
     enrolleeNumber nvarchar,
@@ -291,7 +291,7 @@ create table EmployeePhoto (
     tsDate datetime
 );
 create table SubscribedFacility (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeId integer,
     enrollmentNumber nvarchar,
     facilityId integer,
@@ -304,7 +304,7 @@ create table SubscribedFacility (
     markForUpdate integer
 );
 create table DesktopUser (
-    id integer primary key autoincrement,
+    id integer primary key,
     userName nvarchar,
     password nvarchar,
     email nvarchar,
@@ -315,7 +315,7 @@ create table DesktopUser (
     tsDate datetime
 );
 create table EncounterVisit (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeNumber nvarchar,
     enrolleeId integer,
     referralId integer,
@@ -337,59 +337,59 @@ create table EncounterVisit (
     isRefferal bit
 );
 create table LabService (
-    id integer primary key autoincrement,
+    id integer primary key,
     testName nvarchar,
     unitPrice decimal(18,2),
     sessionId nvarchar,
     investigationId integer
 );
 create table InvestigationCategory (
-    id integer primary key autoincrement,
+    id integer primary key,
     categoryName nvarchar,
     sessionId nvarchar
 );
 create table Drug (
-    id integer primary key autoincrement,
+    id integer primary key,
     drugName nvarchar,
     manufacturerId integer,
     comments nvarchar,
     sessionId nvarchar
 );
 create table DrugDosageForm (
-    id integer primary key autoincrement,
+    id integer primary key,
     dosageForm nvarchar,
     sessionId nvarchar
 );
 create table DrugStrength (
-    id integer primary key autoincrement,
+    id integer primary key,
     strength nvarchar,
     sessionId nvarchar
 );
 create table Diagnosis (
-    id integer primary key autoincrement,
+    id integer primary key,
     icdCode nvarchar,
     diagnosisName nvarchar,
     sessionId nvarchar
 );
 create table DrugPresentation (
-    id integer primary key autoincrement,
+    id integer primary key,
     presentation nvarchar,
     sessionId nvarchar
 );
 create table RadiologyService (
-    id integer primary key autoincrement,
+    id integer primary key,
     description nvarchar,
     unitPrice decimal(18,2),
     sessionId nvarchar
 );
 create table ProfessionalService (
-    id integer primary key autoincrement,
+    id integer primary key,
     description nvarchar,
     unitPrice decimal(18,2),
     sessionId nvarchar
 );
 create table EncounterDrugDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     drugId integer,
     dosageForm nvarchar,
     strength nvarchar,
@@ -409,7 +409,7 @@ create table EncounterDrugDetail (
     tsDate datetime
 );
 create table EncounterLabDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     labTestId integer,
     description nvarchar,
     unitPrice real,
@@ -423,7 +423,7 @@ create table EncounterLabDetail (
     tsDate datetime
 );
 create table encounterDiagnosisDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     encounterVisitId integer,
     folderNo nvarchar,
     icdCode nvarchar,
@@ -435,7 +435,7 @@ create table encounterDiagnosisDetail (
     tsDate datetime
 );
 create table EncounterRadiologyDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     radiologyId integer,
     description nvarchar,
     unitPrice real,
@@ -446,7 +446,7 @@ create table EncounterRadiologyDetail (
     tsDate datetime
 );
 create table EncounterServicesDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     serviceId integer,
     description nvarchar,
     unitPrice real,
@@ -460,7 +460,7 @@ create table EncounterServicesDetail (
     tsDate datetime
 );
 create table PriorAuthorizationCode (
-    id integer primary key autoincrement,
+    id integer primary key,
     generatedBy nvarchar,
     spCode nvarchar,
     rpCode nvarchar,
@@ -473,7 +473,7 @@ create table PriorAuthorizationCode (
     tsDate datetime
 );
 create table EncounterApproval (
-    id integer primary key autoincrement,
+    id integer primary key,
     EncounterVisitId integer,
     approvedBy integer,
     sessionId nvarchar,
@@ -482,15 +482,15 @@ create table EncounterApproval (
     tsDate datetime
 );
 create table ApprovalType (
-    ApprovalTypeID integer primary key autoincrement,
+    ApprovalTypeID integer primary key,
     ApprovalType1 nvarchar
 );
 create table ApprovalStage (
-    ApprovalStageID integer primary key autoincrement,
+    ApprovalStageID integer primary key,
     ApprovalStage1 nvarchar
 );
 create table ApprovalInstance (
-    ApprovalInstanceID integer primary key autoincrement,
+    ApprovalInstanceID integer primary key,
     ApprovalInstance1 nvarchar,
     ApprovalTypeID integer,
     ApprovalStageID integer,
@@ -501,7 +501,7 @@ create table ApprovalInstance (
     DateModified datetime
 );
 create table RefferalDetail (
-    id integer primary key autoincrement,
+    id integer primary key,
     enrolleeNumber nvarchar,
     referredFacilityCode nvarchar,
     referredfacilityId integer,
@@ -516,7 +516,7 @@ create table RefferalDetail (
     tsDate datetime
 );
 create table CapitationGenerationBatch (
-    id integer primary key autoincrement,
+    id integer primary key,
     narration nvarchar,
     generatedBy nvarchar,
     sessionId nvarchar,

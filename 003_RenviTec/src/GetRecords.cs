@@ -4,6 +4,7 @@ using Newtonsoft.Json;
 using RestSharp;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -16,7 +17,7 @@ namespace RenviTec
 
         private EnrolleeDbAccess _db = new EnrolleeDbAccess();
         private DbAccess _db2 = new DbAccess();
-        string url = "https://portal.healthplan.example/";
+        string url = ConfigurationManager.AppSettings["GetRecordsPortal"] ?? "https://portal.healthplan.example/";
         dbModel db = new dbModel();
         public GetRecords()
         {
@@ -1495,7 +1496,7 @@ namespace RenviTec
                 {
                     try
                     {
-                        storage.Database.ExecuteSqlCommand(sql.ToString());
+                        storage.Database.ExecuteSqlCommand(sql.sql);
                     }
                     catch { }
                 }

@@ -1,6 +1,7 @@
 namespace RenviTec {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace RenviTec {
         }
 
         private void metroButton1_Click(object sender, System.EventArgs e) {
-            RestClient c = new RestClient("https://portal.healthscheme.example/");
+            RestClient c = new RestClient(ConfigurationManager.AppSettings["UploadRecordsPortal"] ?? "https://portal.healthscheme.example/");
             // The timeout is in milliseconds, so 600000 is 10 minutes. The upload can carry up to
             // 100 fingerprints and 50 photos.
             c.Timeout = 600000;
@@ -69,10 +70,9 @@ namespace RenviTec {
                 }
             }
             if (ckFacility.Checked) {
-                // The key is spelled "facilty". ProcessResult reads upload.facility from the
-                // response, so the two names have to be kept consistent with what the server
-                // actually uses.
-                upload.Add("facilty", db.SubscribedFacilities.Where(i => i.isActive == true && i.markForUpdate == 1 && i.enrolleeSessionid != null).ToList());
+                // The key matches UploadEntity.facility, which ProcessResult reads from the
+                // response.
+                upload.Add("facility", db.SubscribedFacilities.Where(i => i.isActive == true && i.markForUpdate == 1 && i.enrolleeSessionid != null).ToList());
             }
             request.AddJsonBody(upload);
             var json = JsonConvert.SerializeObject(upload);
@@ -122,6 +122,7 @@ namespace RenviTec {
                     enrollee.markForUpdate = 0;
                 }
                 context.Enrollees.AddRange(enrolleeToSave);
+                context.SaveChanges();
                 // Each returned record is looked up again by sessionId, and its enrollment number,
                 // expiry and hmoId are copied onto the tracked row. SingleOrDefault throws if two
                 // local rows share a sessionId.
@@ -130,9 +131,6 @@ namespace RenviTec {
                     if (enrollee != null) {
                         enrollee.enrolleeNumber = item.enrolleeNumber; enrollee.expiry = item.expiry; enrollee.hmoId = item.hmoId; enrollee.markForUpdate = 0;
                     }
-                    // There is no save between AddRange and this loop for principals, unlike the
-                    // other record types. The inserts are written by the first SaveChanges here,
-                    // which means they are never written when enp is empty.
                     context.SaveChanges();
                 }
             }

@@ -11,14 +11,8 @@ namespace RenviTec.Tests
 
         public RenewalTests()
         {
-            var type = new PINType() { pinTypeName = "Annual", cost = 12000 };
-            var facility = new ProviderFacility() { facilityName = "General Hospital", wardId = 1 };
-            db.PINCategories.Add(new PINCategory() { categoryName = "Premium" });
-            db.PINTypes.Add(type);
-            db.ProviderFacilities.Add(facility);
-            db.SaveChanges();
-            type.pinCategoryId = db.PINCategories.Single().id;
-            var request = db.PinRequests.Add(new PinRequest() { pintTypeId = type.id, quantity = 3, sessionId = "request" });
+            var facility = db.ProviderFacilities.Add(new ProviderFacility() { facilityName = "General Hospital", wardId = 1 });
+            var request = db.PinRequests.Add(new PinRequest() { pintTypeId = db.PINTypes.Single().id, quantity = 3, sessionId = "request" });
             db.SaveChanges();
             var batch = db.GeneratedPINs.Add(new GeneratedPIN() { requestId = request.id, sessionId = "batch" });
             db.SaveChanges();

@@ -15,6 +15,11 @@ namespace RenviTec.Tests
     {
         protected Store()
         {
+            NewStore();
+        }
+
+        protected static void NewStore()
+        {
             string folder = Path.Combine(Path.GetTempPath(), "renvitec-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
