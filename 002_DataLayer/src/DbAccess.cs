@@ -28,7 +28,7 @@ namespace DataLayer
             AspNetUser aspUsers = new AspNetUser();
             try
             {
-                aspUsers = dbContext.AspNetUsers.SingleOrDefault(u => u.UserName == userName);
+                aspUsers = dbContext.AspNetUsers.SingleOrDefault(u => u.UserName == userName) ?? new AspNetUser();
             }
             catch (Exception)
             {
