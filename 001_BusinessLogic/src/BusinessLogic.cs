@@ -27,7 +27,7 @@ namespace BusinessLogic
 
     public class RandomPin
     {
-        private static HashSet<string> Results;
+        private static HashSet<string> Results = new HashSet<string>();
         public string CreateNDigitString(int digitSize)
         {
             var sb = new StringBuilder();
@@ -39,20 +39,23 @@ namespace BusinessLogic
 
         public RandomPin()
         {
-            // The set is static, so constructing any instance clears the uniqueness history shared
-            // by all instances.
-            Results = new HashSet<string>();
+            // The uniqueness history is static and shared by all instances, so a new instance
+            // keeps it.
         }
 
         /// <summary>
         /// Only a finite number of strings exist per length, for example 100 when digitSize is 2,
-        /// so the call after they are all used never returns.
+        /// so the call after they are all used never returns. The lock serialises use of the shared
+        /// history across threads.
         /// </summary>
         public string CreateUniqueNDigitString(int digitSize)
         {
             string result = CreateNDigitString(digitSize);
-            while (!Results.Add(result))
-                result = CreateNDigitString(digitSize);
+            lock (Results)
+            {
+                while (!Results.Add(result))
+                    result = CreateNDigitString(digitSize);
+            }
             return result;
         }
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using BusinessLogic;
 using Xunit;
 
@@ -13,12 +14,22 @@ namespace RenviTec.Tests
         }
 
         [Fact]
-        public void CreateUniqueNDigitStringGivesEveryValueOnceWithinOneInstance()
+        public void CreateUniqueNDigitStringGivesEveryValueOnceAcrossInstances()
         {
             var pin = new RandomPin();
-            var values = Enumerable.Range(0, 100).Select(i => pin.CreateUniqueNDigitString(2)).ToList();
+            var values = Enumerable.Range(0, 99).Select(i => pin.CreateUniqueNDigitString(2)).ToList();
+            values.Add(new RandomPin().CreateUniqueNDigitString(2));
             Assert.All(values, v => Assert.Matches("^[0-9]{2}$", v));
             Assert.Equal(100, values.Distinct().Count());
+        }
+
+        [Fact]
+        public void CreateUniqueNDigitStringGivesEveryValueOnceAcrossThreads()
+        {
+            var pin = new RandomPin();
+            var values = new string[4][];
+            Parallel.For(0, 4, t => values[t] = Enumerable.Range(0, 1500).Select(i => pin.CreateUniqueNDigitString(4)).ToArray());
+            Assert.Equal(6000, values.SelectMany(v => v).Distinct().Count());
         }
     }
 }
