@@ -44,9 +44,9 @@ namespace RenviTec
 
                     var template2 = new MemoryStream(byteData);
                     // The same Template object is refilled on each pass, so only the current
-                    // record's data is held when it is compared.
+                    // record's data is held when it is compared by its bytes.
                     tpltTemp.DeSerialize(byteData);
-                    if (tpltTemp == template)
+                    if (tpltTemp.Bytes.SequenceEqual(template.Bytes))
                     {
                         fingerFound = true;
                         break;

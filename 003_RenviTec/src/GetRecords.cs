@@ -254,7 +254,7 @@ namespace RenviTec
                 {
                     foreach (var item in matchPri)
                     {
-                        EmployeePhoto b = storage.EmployeePhotoes.SingleOrDefault(i => item.enrolleeSessionid == i.enrolleeSessionid);
+                        EmployeePhoto b = storage.EmployeePhotoes.SingleOrDefault(i => item.enroleePhotoId == i.enroleePhotoId);
                         if (b != null)
                         {
                             b.enrolleeNumber = item.enrolleeNumber;
@@ -1501,7 +1501,7 @@ namespace RenviTec
                     catch { }
                 }
             }
-
+            storage.Dispose();
         }
         private void metroButton1_Click(object sender, EventArgs e)
         {
@@ -1513,12 +1513,12 @@ namespace RenviTec
             data.sectorId = int.Parse(ddlSector.SelectedValue.ToString());
             if (data.sectorId == 1)
             {
-                data.mdaId = int.Parse(ddlMda.SelectedValue.ToString());
+                data.mdaId = Convert.ToInt32(ddlMda.SelectedValue);
             }
             if (data.sectorId == 2)
             {
-                data.lgaId = int.Parse(ddlMda.SelectedValue.ToString());
-                data.wardId = int.Parse(ddlWard.SelectedValue.ToString());
+                data.lgaId = Convert.ToInt32(ddlMda.SelectedValue);
+                data.wardId = Convert.ToInt32(ddlWard.SelectedValue);
             }
             data.principal = ckPrincipal.Checked ? 1 : 0;
             data.spouse = ckSpouse.Checked ? 1 : 0;
@@ -1540,13 +1540,21 @@ namespace RenviTec
             Console.WriteLine(url + "api/Data/FilterNewData?id=" + Login.GetUserId());
             IRestResponse response = client.Execute(request);
             string json = JsonConvert.SerializeObject(data, Formatting.None);
-            if (response.ErrorException != null)
+            // Content that is empty or not JSON, such as an HTTP error page, gives no answer.
+            ResponseMessage sse = null;
+            try
+            {
+                sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+            }
+            catch (JsonException)
+            {
+            }
+            if (response.ErrorException != null || sse == null)
             {
                 MessageBox.Show("An error occured. Please Try Again", "Error");
             }
             else
             {
-                ResponseMessage sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
                 UploadEntity res = sse.data;
                 if (sse.data != null)
                 {
@@ -1638,12 +1646,12 @@ namespace RenviTec
             data.sectorId = int.Parse(ddlSector.SelectedValue.ToString());
             if (data.sectorId == 1)
             {
-                data.mdaId = int.Parse(ddlMda.SelectedValue.ToString());
+                data.mdaId = Convert.ToInt32(ddlMda.SelectedValue);
             }
             if (data.sectorId == 2)
             {
-                data.lgaId = int.Parse(ddlMda.SelectedValue.ToString());
-                data.wardId = int.Parse(ddlWard.SelectedValue.ToString());
+                data.lgaId = Convert.ToInt32(ddlMda.SelectedValue);
+                data.wardId = Convert.ToInt32(ddlWard.SelectedValue);
             }
             data.principal = ckPrincipal.Checked ? 1 : 0;
             data.spouse = ckSpouse.Checked ? 1 : 0;
@@ -1665,13 +1673,21 @@ namespace RenviTec
             Console.WriteLine(url + "api/Data/FilterNewData?id=" + Login.GetUserId());
             IRestResponse response = client.Execute(request);
             string json = JsonConvert.SerializeObject(data, Formatting.None);
-            if (response.ErrorException != null)
+            // Content that is empty or not JSON, such as an HTTP error page, gives no answer.
+            ResponseMessage sse = null;
+            try
+            {
+                sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+            }
+            catch (JsonException)
+            {
+            }
+            if (response.ErrorException != null || sse == null)
             {
                 MessageBox.Show("An error occured. Please Try Again", "Error");
             }
             else
             {
-                ResponseMessage sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
                 UploadEntity res = sse.data;
                 if (sse.data != null)
                 {

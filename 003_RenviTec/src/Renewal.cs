@@ -25,6 +25,7 @@ namespace RenviTec
         EnrolleeDbAccess db = new EnrolleeDbAccess();
         DbAccess pinDb;
         int enrolleeTypeId;
+        string enrolleeNumber;
         private void btnProceed_Click(object sender, EventArgs e)
         {
             string enrolleeNumber = txtEnrolleeNo.Text;
@@ -48,6 +49,7 @@ namespace RenviTec
                 tabPIN.Enabled = true;
                 // Kept for the renewal step, which relies on a lookup having succeeded first.
                 enrolleeTypeId = p.EnrolleeTypeId;
+                this.enrolleeNumber = enrolleeNumber;
                 
             }
             else
@@ -102,7 +104,7 @@ namespace RenviTec
                 }
 
                 var ph = new UsedPremiumPinHistory();
-                ph.enrollmentNumber = txtEnrolleeNo.Text;
+                ph.enrollmentNumber = enrolleeNumber;
                 ph.cardValue = pin.PinValue;
                 ph.costAmount = pin.PinCost;
                 ph.cardSerialNumber = pin.PinDetailId;
@@ -110,11 +112,12 @@ namespace RenviTec
                 ph.sessionId = Guid.NewGuid().ToString();
                 var subDb = new SubscriptionDbAccess();
                 DateTime expiry = DateTime.Today;
-                // The enrolleeTypeId set by the last successful lookup picks the record updated: 1
-                // is the enrollee, 2 the spouse, and any other value the dependent.
+                // The enrolleeTypeId and enrolleeNumber set by the last successful lookup pick the
+                // record updated: type 1 is the enrollee, 2 the spouse, and any other value the
+                // dependent.
                 if (enrolleeTypeId == 1)
                 {
-                    var enrollee = db.GetAllEnrollee().Where(i => i.enrolleeNumber == txtEnrolleeNo.Text).SingleOrDefault();
+                    var enrollee = db.GetAllEnrollee().Where(i => i.enrolleeNumber == enrolleeNumber).SingleOrDefault();
                     // Renewal extends from the later of the current expiry and today. Time left on
                     // an unexpired plan is kept: two months left gives a new expiry one year after
                     // the old one. A lapsed plan restarts from today, giving today plus one year.
@@ -131,7 +134,7 @@ namespace RenviTec
                 }
                 else if (enrolleeTypeId == 2)
                 {
-                    var spouse = db.GetSpouseByEnrollmentNumber(txtEnrolleeNo.Text);
+                    var spouse = db.GetSpouseByEnrollmentNumber(enrolleeNumber);
                     var subdate = spouse.expiry.Value > DateTime.Today ? spouse.expiry : DateTime.Today;
                     ph.subscriptionDate = subdate;
                     expiry = subdate.Value.AddYears(1);
@@ -144,7 +147,7 @@ namespace RenviTec
                 }
                 else 
                 {
-                    var dependent = db.GetDependentByEnrollmentNumber(txtEnrolleeNo.Text);
+                    var dependent = db.GetDependentByEnrollmentNumber(enrolleeNumber);
                     var subdate = dependent.expiry.Value > DateTime.Today ? dependent.expiry : DateTime.Today;
                     ph.subscriptionDate = subdate;
                     expiry = subdate.Value.AddYears(1);
@@ -163,7 +166,7 @@ namespace RenviTec
 
                 // The member is reloaded only to fill the summary. The expiry shown comes from the
                 // value computed here.
-                var enrollment = db.GetEnrolleeForRenewal(txtEnrolleeNo.Text);
+                var enrollment = db.GetEnrolleeForRenewal(enrolleeNumber);
                 txtFirstName1.Text = enrollment.FirstName;
                 txtSurname1.Text = enrollment.Surname;
                 txtOthername1.Text = enrollment.OtherNames;

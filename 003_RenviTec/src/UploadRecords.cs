@@ -83,8 +83,16 @@ namespace RenviTec {
                 MessageBox.Show(response.ErrorException.Message, "Error");
                 return;
             }
-            // If Content is empty or not JSON, result can be null and the following lines throw.
-            ResponseMessage result = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+            // Content that is empty or not JSON, such as an HTTP error page, gives no result.
+            ResponseMessage result = null;
+            try {
+                result = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+            } catch (JsonException) {
+            }
+            if (result == null) {
+                MessageBox.Show("An error occured. Please Try Again", "Error");
+                return;
+            }
             var kad = result.data;
             // Local rows are marked synced only when the server returns data. Otherwise only its
             // message is shown.
@@ -100,8 +108,8 @@ namespace RenviTec {
         /// they are not uploaded again.
         /// </summary>
         public void ProcessResult(UploadEntity upload) {
-            // This uses a fresh context, separate from the form's db field. Changes made here are
-            // invisible to entities that field has already loaded.
+            // This uses a fresh context, separate from the form's db field and disposed at the end.
+            // Changes made here are invisible to entities that field has already loaded.
             dbModel context = new dbModel();
             if (upload.enrollees != null) {
                 // Keeps only the returned principals whose sessionId already exists locally. This
@@ -227,15 +235,14 @@ namespace RenviTec {
                 context.EmployeePhotoes.AddRange(photoToSave);
                 context.SaveChanges();
                 foreach (var item in picture) {
-                    // Photos are joined on enroleePhotoId but looked up by enrolleeSessionid. If
-                    // one enrollee has several photos, SingleOrDefault throws.
-                    var pic = context.EmployeePhotoes.SingleOrDefault(i => item.enrolleeSessionid == i.enrolleeSessionid);
+                    var pic = context.EmployeePhotoes.SingleOrDefault(i => item.enroleePhotoId == i.enroleePhotoId);
                     if (pic != null) {
                         pic.enrolleeNumber = item.enrolleeNumber; pic.markForUpdate = 0;
                     }
                     context.SaveChanges();
                 }
             }
+            context.Dispose();
         }
 
         protected override void Dispose(bool disposing) {

@@ -1,5 +1,5 @@
 // Stand-in for the fingerprint reader's SDK, which no registry serves: a template holds the bytes
-// it was read from, and two templates are equal when their bytes are. No reader is driven.
+// it was read from and gives them back. No reader is driven.
 using System.Linq;
 
 namespace DPFP
@@ -20,26 +20,9 @@ namespace DPFP
             data = bytes.ToArray();
         }
 
-        public static bool operator ==(Template a, Template b)
+        public byte[] Bytes
         {
-            if (ReferenceEquals(a, b)) return true;
-            if (ReferenceEquals(a, null) || ReferenceEquals(b, null)) return false;
-            return a.data.SequenceEqual(b.data);
-        }
-
-        public static bool operator !=(Template a, Template b)
-        {
-            return !(a == b);
-        }
-
-        public override bool Equals(object obj)
-        {
-            return this == obj as Template;
-        }
-
-        public override int GetHashCode()
-        {
-            return data.Aggregate(17, (hash, b) => hash * 31 + b);
+            get { return data.ToArray(); }
         }
     }
 

@@ -71,6 +71,21 @@ namespace RenviTec.Tests
         }
 
         [Fact]
+        public void RenewalAppliesToTheMemberLookedUpThoughTheNumberIsEditedAfter()
+        {
+            var form = new Renewal();
+            Screens.SetText(form, "txtEnrolleeNo", "P/1/S");
+            Screens.Click(form, "btnProceed_Click");
+            Screens.SetText(form, "txtEnrolleeNo", "P/1");
+            Screens.SetText(form, "txtNewPin", "222222");
+            Assert.Null(Screens.Message(form, "btnRenewal_Click"));
+            var fresh = new dbModel();
+            Assert.Equal(DateTime.Today.AddYears(1), fresh.Spouses.Single().expiry);
+            Assert.Equal(DateTime.Today.AddMonths(2), fresh.Enrollees.Single().expiry);
+            Assert.Equal("P/1/S", fresh.UsedPremiumPinHistories.Single().enrollmentNumber);
+        }
+
+        [Fact]
         public void LookupAndPinAreRefusedWithTheirMessages()
         {
             var form = new Renewal();

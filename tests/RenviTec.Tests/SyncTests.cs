@@ -1,5 +1,9 @@
 using System;
+using System.Configuration;
 using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DataLayer;
 using Xunit;
@@ -80,6 +84,66 @@ namespace RenviTec.Tests
             var principal = new dbModel().Enrollees.Single();
             Assert.Equal("P0000099", principal.enrolleeNumber);
             Assert.Equal(0, principal.markForUpdate);
+        }
+
+        [Fact]
+        public void UploadAnswerUpdatesEachPhotoOfAMember()
+        {
+            var db = new dbModel();
+            foreach (var photo in new[] { "/p1", "/p2" })
+            {
+                db.EmployeePhotoes.Add(new EmployeePhoto() { photoBinary = new byte[] { 1 }, typeId = 1, markForUpdate = 1, enroleePhotoId = session + photo, enrolleeSessionid = session });
+            }
+            db.SaveChanges();
+            var upload = new UploadEntity() { employeePhoto = db.EmployeePhotoes.ToList().Select(p => new EmployeePhoto() { enroleePhotoId = p.enroleePhotoId, enrolleeSessionid = session, enrolleeNumber = "P0000099" }).ToList() };
+            new UploadRecords().ProcessResult(upload);
+            Assert.All(new dbModel().EmployeePhotoes.ToList(), p => Assert.Equal(new object[] { "P0000099", 0L }, new object[] { p.enrolleeNumber, p.markForUpdate }));
+        }
+
+        /// <summary>
+        /// Both screens, pointed at a server that answers with an error page or an empty body,
+        /// report an error and give their buttons back.
+        /// </summary>
+        [Fact]
+        public void PortalAnswersThatAreNotJsonAreReportedAsErrors()
+        {
+            // Mono makes AppSettings anew on each read from the configuration it has loaded, so the
+            // portal addresses are changed there.
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system)).AppSettings.Settings;
+            string portal = settings["GetRecordsPortal"].Value;
+            settings["GetRecordsPortal"].Value = settings["UploadRecordsPortal"].Value = "http://127.0.0.1:5081/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:5081/");
+            listener.Start();
+            try
+            {
+                var form = new GetRecords();
+                Answer(listener, 500, "<html><body>Server Error</body></html>");
+                Assert.Equal("An error occured. Please Try Again", Run(form, "metroButton1_Click", "ckPrincipal"));
+                Answer(listener, 200, "");
+                Assert.Equal("An error occured. Please Try Again", Run(form, "metroButton2_Click"));
+                Assert.True(Screens.Control<Control>(form, "metroButton1").Enabled);
+                Answer(listener, 500, "<html><body>Server Error</body></html>");
+                Assert.Equal("An error occured. Please Try Again", Run(new UploadRecords(), "metroButton1_Click", "ckPrincipal"));
+            }
+            finally
+            {
+                listener.Close();
+                settings["GetRecordsPortal"].Value = settings["UploadRecordsPortal"].Value = portal;
+            }
+        }
+
+        private static void Answer(HttpListener listener, int status, string body)
+        {
+            listener.GetContextAsync().ContinueWith(t =>
+            {
+                var bytes = Encoding.UTF8.GetBytes(body);
+                t.Result.Response.StatusCode = status;
+                t.Result.Response.ContentType = "text/html";
+                t.Result.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                t.Result.Response.Close();
+            });
         }
 
         [Fact]
