@@ -12,11 +12,11 @@ namespace RenviTec
 {
     public partial class GetRecords : MetroForm
     {
-        private List<LGAOfOrigin> lga1;
-        private Dictionary<int, string> addType = new Dictionary<int, string>();
+        private List<LGAOfOrigin> stateLgas;
+        private Dictionary<int, string> sectors = new Dictionary<int, string>();
 
         private EnrolleeDbAccess _db = new EnrolleeDbAccess();
-        private DbAccess _db2 = new DbAccess();
+        private DbAccess _dbAccess = new DbAccess();
         string url = ConfigurationManager.AppSettings["GetRecordsPortal"] ?? "https://portal.healthplan.example/";
         dbModel db = new dbModel();
         public GetRecords()
@@ -27,17 +27,17 @@ namespace RenviTec
 
             ddlMda.AutoSize = true;
 
-            addType.Add(0, "All");
-            addType.Add(1, "Formal");
-            addType.Add(2, "In-Formal");
+            sectors.Add(0, "All");
+            sectors.Add(1, "Formal");
+            sectors.Add(2, "In-Formal");
 
-            ddlSector.DataSource = addType.ToList();
+            ddlSector.DataSource = sectors.ToList();
             ddlSector.ValueMember = "Key";
             ddlSector.DisplayMember = "Value";
             ddlSector.SelectedIndex = 0;
 
             ddlSector.DropDownStyle = ComboBoxStyle.DropDown;
-            lga1 = _db.GetLGAForState(19);
+            stateLgas = _db.GetLGAForState(19);
         }
 
         private void metroLabel1_Click(object sender, EventArgs e)
@@ -54,44 +54,42 @@ namespace RenviTec
             dbModel storage = new dbModel();
             if (upload.enrollees != null)
             {
-                var matchPri = upload.enrollees.Join(
+                var matched = upload.enrollees.Join(
                 storage.Enrollees,
                 down => down.sessionId,
                   e => e.sessionId,
                   (down, e) => down
                );
 
-                var identitciales = upload.enrollees.Except(storage.Enrollees, new EnrolleeComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.enrollees.Except(storage.Enrollees, new EnrolleeComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.Enrollees.AddRange(identitciales);
+                storage.Enrollees.AddRange(newRecords);
                 storage.SaveChanges();
                 if (type == 0)
                 {
-                    foreach (var item in matchPri)
+                    foreach (var item in matched)
                     {
-                        Enrollee b = storage.Enrollees.SingleOrDefault(i => item.sessionId == i.sessionId);
-                        if (b != null)
+                        Enrollee enrollee = storage.Enrollees.SingleOrDefault(i => item.sessionId == i.sessionId);
+                        if (enrollee != null)
                         {
-                            b.enrolleeNumber = item.enrolleeNumber;
-                            b.expiry = item.expiry;
-                            b.hmoId = item.hmoId;
-                            b.age = item.age;
-                            b.surname = item.surname;
-                            b.firstName = item.firstName;
-                            b.otherNames = item.otherNames ?? "";
-                            b.phoneNumber = item.phoneNumber ?? "";
-                            b.gender = string.IsNullOrEmpty(item.gender) ? "" : item.gender;
-                            b.maritalStatus = string.IsNullOrEmpty(item.maritalStatus) ? "" : item.maritalStatus;
-                            b.residentAddress = string.IsNullOrEmpty(item.residentAddress) ? "" : item.residentAddress;
-                            b.lgaId = item.lgaId == null ? 0 : item.lgaId.Value;
-                            b.wardId = item.wardId == null ? 0 : item.wardId.Value;
-                            b.dateOfBirth = item.dateOfBirth;
-                            b.age = item.age;
-                            b.expiry = item.expiry;
-                            b.email = item.email;
+                            enrollee.enrolleeNumber = item.enrolleeNumber;
+                            enrollee.expiry = item.expiry;
+                            enrollee.hmoId = item.hmoId;
+                            enrollee.age = item.age;
+                            enrollee.surname = item.surname;
+                            enrollee.firstName = item.firstName;
+                            enrollee.otherNames = item.otherNames ?? "";
+                            enrollee.phoneNumber = item.phoneNumber ?? "";
+                            enrollee.gender = string.IsNullOrEmpty(item.gender) ? "" : item.gender;
+                            enrollee.maritalStatus = string.IsNullOrEmpty(item.maritalStatus) ? "" : item.maritalStatus;
+                            enrollee.residentAddress = string.IsNullOrEmpty(item.residentAddress) ? "" : item.residentAddress;
+                            enrollee.lgaId = item.lgaId == null ? 0 : item.lgaId.Value;
+                            enrollee.wardId = item.wardId == null ? 0 : item.wardId.Value;
+                            enrollee.dateOfBirth = item.dateOfBirth;
+                            enrollee.email = item.email;
 
                             storage.SaveChanges();
                         }
@@ -101,39 +99,39 @@ namespace RenviTec
 
             if (upload.spouse != null)
             {
-                var matchPri = upload.spouse.Join(
+                var matched = upload.spouse.Join(
                 storage.Spouses,
                 down => down.sessionId,
                   e => e.sessionId,
                   (down, e) => down
                );
 
-                var identitciales = upload.spouse.Except(storage.Spouses, new SpouseComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.spouse.Except(storage.Spouses, new SpouseComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.Spouses.AddRange(identitciales);
+                storage.Spouses.AddRange(newRecords);
                 storage.SaveChanges();
                 if (type == 0)
                 {
-                    foreach (var item in matchPri)
+                    foreach (var item in matched)
                     {
-                        Spouse b = storage.Spouses.SingleOrDefault(i => item.sessionId == i.sessionId);
-                        if (b != null)
+                        Spouse spouse = storage.Spouses.SingleOrDefault(i => item.sessionId == i.sessionId);
+                        if (spouse != null)
                         {
-                            b.spouseEnrollmentNumber = item.spouseEnrollmentNumber;
-                            b.expiry = item.expiry;
-                            b.enrolleeSessionid = item.enrolleeSessionid;
-                            b.firstName = item.firstName;
-                            b.surname = item.surname;
-                            b.dateofBirth = item.dateofBirth;
-                            b.gender = item.gender;
-                            b.lgaId = item.lgaId;
-                            b.wardId = item.wardId;
-                            b.sameAdd = item.sameAdd;
-                            b.phone = item.phone;
-                            b.isActive = item.isActive;
+                            spouse.spouseEnrollmentNumber = item.spouseEnrollmentNumber;
+                            spouse.expiry = item.expiry;
+                            spouse.enrolleeSessionid = item.enrolleeSessionid;
+                            spouse.firstName = item.firstName;
+                            spouse.surname = item.surname;
+                            spouse.dateofBirth = item.dateofBirth;
+                            spouse.gender = item.gender;
+                            spouse.lgaId = item.lgaId;
+                            spouse.wardId = item.wardId;
+                            spouse.sameAdd = item.sameAdd;
+                            spouse.phone = item.phone;
+                            spouse.isActive = item.isActive;
 
                             storage.SaveChanges();
                         }
@@ -143,40 +141,38 @@ namespace RenviTec
 
             if (upload.dependents != null)
             {
-                var matchPri = upload.dependents.Join(
+                var matched = upload.dependents.Join(
                 storage.Dependents,
                 down => down.sessionId,
                   e => e.sessionId,
                   (down, e) => down
                );
 
-                var identitciales = upload.dependents.Except(storage.Dependents, new DependentComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.dependents.Except(storage.Dependents, new DependentComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.Dependents.AddRange(identitciales);
+                storage.Dependents.AddRange(newRecords);
                 storage.SaveChanges();
                 if (type == 0)
                 {
-                    foreach (var item in matchPri)
+                    foreach (var item in matched)
                     {
-                        Dependent b = storage.Dependents.SingleOrDefault(i => item.sessionId == i.sessionId);
-                        if (b != null)
+                        Dependent dependent = storage.Dependents.SingleOrDefault(i => item.sessionId == i.sessionId);
+                        if (dependent != null)
                         {
-                            b.dependentEnrollmentNumber = item.dependentEnrollmentNumber;
-                            b.enrolleeSessionid = item.enrolleeSessionid;
-                            b.expiry = item.expiry;
-                            b.expiry = item.expiry;
-                            b.enrolleeSessionid = item.enrolleeSessionid;
-                            b.firstName = item.firstName;
-                            b.surname = item.surname;
-                            b.dateOfBirth = item.dateOfBirth;
-                            b.gender = item.gender;
-                            b.lgaId = item.lgaId;
-                            b.wardId = item.wardId;
-                            b.sameAddType = item.sameAddType;
-                            b.isActive = item.isActive;
+                            dependent.dependentEnrollmentNumber = item.dependentEnrollmentNumber;
+                            dependent.enrolleeSessionid = item.enrolleeSessionid;
+                            dependent.expiry = item.expiry;
+                            dependent.firstName = item.firstName;
+                            dependent.surname = item.surname;
+                            dependent.dateOfBirth = item.dateOfBirth;
+                            dependent.gender = item.gender;
+                            dependent.lgaId = item.lgaId;
+                            dependent.wardId = item.wardId;
+                            dependent.sameAddType = item.sameAddType;
+                            dependent.isActive = item.isActive;
 
                             storage.SaveChanges();
                         }
@@ -185,49 +181,35 @@ namespace RenviTec
             }
             if (upload.fingerprint != null)
             {
-                var matchPri = upload.fingerprint.Join(
-               storage.FingerPrints,
-               down => down.sessionId,
-                 e => e.sessionId,
-                 (down, e) => down
-              );
-
-                var identitciales = upload.fingerprint.Except(storage.FingerPrints, new FingerPrintComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.fingerprint.Except(storage.FingerPrints, new FingerPrintComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.FingerPrints.AddRange(identitciales);
+                storage.FingerPrints.AddRange(newRecords);
                 storage.SaveChanges();
             }
 
             if (upload.facility != null)
             {
-                var matchPri = upload.facility.Join(
-                storage.SubscribedFacilities,
-                 down => down.sessionId,
-                  e => e.sessionId,
-                  (down, e) => down
-               );
-
-                var identitciales = upload.facility.Except(storage.SubscribedFacilities, new FacilityComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.facility.Except(storage.SubscribedFacilities, new FacilityComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.SubscribedFacilities.AddRange(identitciales);
+                storage.SubscribedFacilities.AddRange(newRecords);
                 storage.SaveChanges();
                 if (type == 0)
                 {
                     foreach (var item in upload.facility)
                     {
-                        SubscribedFacility a = storage.SubscribedFacilities.SingleOrDefault(i => item.sessionId == i.sessionId);
-                        if (a != null)
+                        SubscribedFacility facility = storage.SubscribedFacilities.SingleOrDefault(i => item.sessionId == i.sessionId);
+                        if (facility != null)
                         {
-                            a.enrollmentNumber = item.enrollmentNumber;
-                            a.facilityId = item.facilityId;
-                            a.isActive = item.isActive;
-                            a.enrolleeSessionid = item.enrolleeSessionid;
+                            facility.enrollmentNumber = item.enrollmentNumber;
+                            facility.facilityId = item.facilityId;
+                            facility.isActive = item.isActive;
+                            facility.enrolleeSessionid = item.enrolleeSessionid;
                             storage.SaveChanges();
 
                         }
@@ -236,29 +218,29 @@ namespace RenviTec
             }
             if (upload.employeePhoto != null)
             {
-                var matchPri = upload.employeePhoto.Join(
+                var matched = upload.employeePhoto.Join(
                 storage.EmployeePhotoes,
                  down => down.enroleePhotoId,
                   e => e.enroleePhotoId,
                   (down, e) => down
                );
 
-                var identitciales = upload.employeePhoto.Except(storage.EmployeePhotoes, new PhotoComparer());
-                foreach (var item in identitciales)
+                var newRecords = upload.employeePhoto.Except(storage.EmployeePhotoes, new PhotoComparer());
+                foreach (var item in newRecords)
                 {
                     item.markForUpdate = 0;
                 }
-                storage.EmployeePhotoes.AddRange(identitciales);
+                storage.EmployeePhotoes.AddRange(newRecords);
                 storage.SaveChanges();
                 if (type == 0)
                 {
-                    foreach (var item in matchPri)
+                    foreach (var item in matched)
                     {
-                        EmployeePhoto b = storage.EmployeePhotoes.SingleOrDefault(i => item.enroleePhotoId == i.enroleePhotoId);
-                        if (b != null)
+                        EmployeePhoto photo = storage.EmployeePhotoes.SingleOrDefault(i => item.enroleePhotoId == i.enroleePhotoId);
+                        if (photo != null)
                         {
-                            b.enrolleeNumber = item.enrolleeNumber;
-                            b.photoBinary = item.photoBinary;
+                            photo.enrolleeNumber = item.enrolleeNumber;
+                            photo.photoBinary = item.photoBinary;
 
                             storage.SaveChanges();
                         }
@@ -285,11 +267,11 @@ namespace RenviTec
             {
                 foreach (var item in upload.DesktopUser)
                 {
-                    DesktopUser a = storage.DesktopUsers.SingleOrDefault(i => item.sessionId == i.sessionId);
-                    if (a != null)
+                    DesktopUser user = storage.DesktopUsers.SingleOrDefault(i => item.sessionId == i.sessionId);
+                    if (user != null)
                     {
-                        a.password = item.password;
-                        a.companyTypeId = item.companyTypeId;
+                        user.password = item.password;
+                        user.companyTypeId = item.companyTypeId;
                     }
                     else
                     {
@@ -307,8 +289,8 @@ namespace RenviTec
                 }
                 catch { }
 
-                var oldFacilities = storage.Ministries;
-                storage.Ministries.RemoveRange(oldFacilities);
+                var oldMinistries = storage.Ministries;
+                storage.Ministries.RemoveRange(oldMinistries);
                 storage.SaveChanges();
 
                 storage.Ministries.AddRange(upload.ministries);
@@ -375,22 +357,15 @@ namespace RenviTec
                     ses.Add("3AB084FA-A4C7-49E8-801E-145FF995D4EE");
                     ses.Add("29735ef3-fc4a-4895-ae09-35448bb39343");
                     ses.Add("f13bae73-cb9a-4379-80c4-f0d31ab32cc9");
-                    var oldFacilities = storage.PinRequests.Where(i => ses.Contains(i.sessionId) || i.sessionId == null);
-                    storage.PinRequests.RemoveRange(oldFacilities);
+                    var oldRequests = storage.PinRequests.Where(i => ses.Contains(i.sessionId) || i.sessionId == null);
+                    storage.PinRequests.RemoveRange(oldRequests);
                     storage.SaveChanges();
 
-                    var matched = upload.pinRequest.Join(
-                     storage.PinRequests,
-                      down => down.id,
-                       e => e.id,
-                       (down, e) => down
-                    );
-
-                    var identitciales = upload.pinRequest.Except(storage.PinRequests, new RequestComparer());
-                    storage.PinRequests.AddRange(identitciales);
+                    var newRecords = upload.pinRequest.Except(storage.PinRequests, new RequestComparer());
+                    storage.PinRequests.AddRange(newRecords);
                     storage.SaveChanges();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -437,22 +412,15 @@ namespace RenviTec
                     ses.Add("ce836fce-1bd5-4114-bd6c-6c29f584be08");
                     ses.Add("810319f4-11df-4d3a-9bcc-1202e1ffe5ab");
 
-                    var oldFacilities = storage.GeneratedPINs.Where(i => ses.Contains(i.sessionId) || i.sessionId == null);
-                    storage.GeneratedPINs.RemoveRange(oldFacilities);
+                    var oldPins = storage.GeneratedPINs.Where(i => ses.Contains(i.sessionId) || i.sessionId == null);
+                    storage.GeneratedPINs.RemoveRange(oldPins);
                     storage.SaveChanges();
 
-                    var matched = upload.generatedPin.Join(
-                     storage.GeneratedPINs,
-                      down => down.id,
-                       e => e.id,
-                       (down, e) => down
-                    );
-
-                    var identitciales = upload.generatedPin.Except(storage.GeneratedPINs, new GeneratedPINComparer());
-                    storage.GeneratedPINs.AddRange(identitciales);
+                    var newRecords = upload.generatedPin.Except(storage.GeneratedPINs, new GeneratedPINComparer());
+                    storage.GeneratedPINs.AddRange(newRecords);
                     storage.SaveChanges();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -1469,22 +1437,15 @@ namespace RenviTec
                     ses.Add("1c3d3942-64d8-4dd8-8885-b7be207e2975");
                     ses.Add("9526e3bf-ad77-437d-88fd-428551080e85");
                     ses.Add("4a69f5a0-4c23-436d-8330-db1478c9ec3c");
-                    var oldFacilities = storage.GeneratedPINDetails.Where(i => i.tsDate.Value.Year < 2020);
-                    storage.GeneratedPINDetails.RemoveRange(oldFacilities);
+                    var oldPinDetails = storage.GeneratedPINDetails.Where(i => i.tsDate.Value.Year < 2020);
+                    storage.GeneratedPINDetails.RemoveRange(oldPinDetails);
                     storage.SaveChanges();
 
-                    var matched = upload.generatedPinDetail.Join(
-                     storage.GeneratedPINDetails,
-                      down => down.id,
-                       e => e.id,
-                       (down, e) => down
-                    );
-
-                    var identitciales = upload.generatedPinDetail.Except(storage.GeneratedPINDetails, new GeneratedPINDComparer());
-                    storage.GeneratedPINDetails.AddRange(identitciales);
+                    var newRecords = upload.generatedPinDetail.Except(storage.GeneratedPINDetails, new GeneratedPINDComparer());
+                    storage.GeneratedPINDetails.AddRange(newRecords);
                     storage.SaveChanges();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
 
                 }
@@ -1539,28 +1500,26 @@ namespace RenviTec
             request.AddJsonBody(data);
             Console.WriteLine(url + "api/Data/FilterNewData?id=" + Login.GetUserId());
             IRestResponse response = client.Execute(request);
-            string json = JsonConvert.SerializeObject(data, Formatting.None);
             // Content that is empty or not JSON, such as an HTTP error page, gives no answer.
-            ResponseMessage sse = null;
+            ResponseMessage result = null;
             try
             {
-                sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+                result = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
             }
             catch (JsonException)
             {
             }
-            if (response.ErrorException != null || sse == null)
+            if (response.ErrorException != null || result == null)
             {
                 MessageBox.Show("An error occured. Please Try Again", "Error");
             }
             else
             {
-                UploadEntity res = sse.data;
-                if (sse.data != null)
+                if (result.data != null)
                 {
-                    ProcessResult(res, 0);
+                    ProcessResult(result.data, 0);
                 }
-                MessageBox.Show(sse.message);
+                MessageBox.Show(result.message);
             }
 
             metroProgressSpinner1.Visible = false;
@@ -1575,13 +1534,13 @@ namespace RenviTec
         {
             try
             {
-                int val = int.Parse(ddlSector.SelectedValue.ToString());
+                int sectorId = int.Parse(ddlSector.SelectedValue.ToString());
 
                 lblWard.Visible = false;
                 ddlWard.Visible = false;
                 lblMda.Visible = false;
                 ddlMda.Visible = false;
-                if (val == 1)
+                if (sectorId == 1)
                 {
                     var data = db.Ministries.OrderBy(i => i.ministryName).ToList();
                     ddlMda.DataSource = data;
@@ -1594,9 +1553,9 @@ namespace RenviTec
                     lblMda.Visible = true;
                     ddlMda.Visible = true;
                 }
-                else if (val == 2)
+                else if (sectorId == 2)
                 {
-                    ddlMda.DataSource = lga1;
+                    ddlMda.DataSource = stateLgas;
                     ddlMda.ValueMember = "id";
                     ddlMda.DisplayMember = "lgaOfOriginName";
 
@@ -1621,11 +1580,11 @@ namespace RenviTec
         {
             try
             {
-                int val1 = int.Parse(ddlSector.SelectedValue.ToString());
-                if (val1 == 2)
+                int sectorId = int.Parse(ddlSector.SelectedValue.ToString());
+                if (sectorId == 2)
                 {
-                    string val = ddlMda.SelectedValue.ToString();
-                    ddlWard.DataSource = _db2.GetAllWardByLga(int.Parse(val));
+                    string lgaId = ddlMda.SelectedValue.ToString();
+                    ddlWard.DataSource = _dbAccess.GetAllWardByLga(int.Parse(lgaId));
                     ddlWard.ValueMember = "id";
                     ddlWard.DisplayMember = "wardName";
                 }
@@ -1672,28 +1631,26 @@ namespace RenviTec
             request.AddJsonBody(data);
             Console.WriteLine(url + "api/Data/FilterNewData?id=" + Login.GetUserId());
             IRestResponse response = client.Execute(request);
-            string json = JsonConvert.SerializeObject(data, Formatting.None);
             // Content that is empty or not JSON, such as an HTTP error page, gives no answer.
-            ResponseMessage sse = null;
+            ResponseMessage result = null;
             try
             {
-                sse = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
+                result = JsonConvert.DeserializeObject<ResponseMessage>(response.Content);
             }
             catch (JsonException)
             {
             }
-            if (response.ErrorException != null || sse == null)
+            if (response.ErrorException != null || result == null)
             {
                 MessageBox.Show("An error occured. Please Try Again", "Error");
             }
             else
             {
-                UploadEntity res = sse.data;
-                if (sse.data != null)
+                if (result.data != null)
                 {
-                    ProcessResult(res, 1);
+                    ProcessResult(result.data, 1);
                 }
-                MessageBox.Show(sse.message);
+                MessageBox.Show(result.message);
             }
             metroProgressSpinner1.Visible = false;
             metroProgressSpinner1.Spinning = false;
