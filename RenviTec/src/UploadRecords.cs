@@ -25,18 +25,16 @@ namespace RenviTec {
         }
 
         private void metroButton1_Click(object sender, System.EventArgs e) {
-            RestClient c = new RestClient(ConfigurationManager.AppSettings["UploadRecordsPortal"] ?? "https://portal.healthscheme.example/");
+            RestClient client = new RestClient(ConfigurationManager.AppSettings["UploadRecordsPortal"] ?? "https://portal.healthscheme.example/");
             // The timeout is in milliseconds, so 600000 is 10 minutes. The upload can carry up to
             // 100 fingerprints and 50 photos.
-            c.Timeout = 600000;
+            client.Timeout = 600000;
             RestRequest request = new RestRequest("api/Data/SaveData", Method.POST);
-            // ckFacility is tested twice. The expression holds when none of the six boxes is
-            // checked.
-            if (!ckPrincipal.Checked && !ckSpouse.Checked && !ckDependent.Checked && !ckPhoto.Checked && !ckFacility.Checked && !ckFacility.Checked && !ckBiometric.Checked) {
+            // The expression holds when none of the six boxes is checked.
+            if (!ckPrincipal.Checked && !ckSpouse.Checked && !ckDependent.Checked && !ckPhoto.Checked && !ckFacility.Checked && !ckBiometric.Checked) {
                 MessageBox.Show("Please Specify what to upload.");
                 return;
             }
-            EnrolleeDbAccess access = new EnrolleeDbAccess();
             Dictionary<string, object> upload = new Dictionary<string, object>();
             upload.Add("id", Login.GetUserId());
             if (ckPrincipal.Checked) { upload.Add("enrollees", db.Enrollees.Where(i => i.isActive == true && i.markForUpdate == 1).ToList()); }
@@ -75,8 +73,7 @@ namespace RenviTec {
                 upload.Add("facility", db.SubscribedFacilities.Where(i => i.isActive == true && i.markForUpdate == 1 && i.enrolleeSessionid != null).ToList());
             }
             request.AddJsonBody(upload);
-            var json = JsonConvert.SerializeObject(upload);
-            IRestResponse response = c.Execute(request);
+            IRestResponse response = client.Execute(request);
             // ErrorException is set only on transport failures. An HTTP error status with a body
             // still falls through to deserialization.
             if (response.ErrorException != null) {
@@ -93,11 +90,10 @@ namespace RenviTec {
                 MessageBox.Show("An error occured. Please Try Again", "Error");
                 return;
             }
-            var kad = result.data;
             // Local rows are marked synced only when the server returns data. Otherwise only its
             // message is shown.
             if (result.data != null) {
-                ProcessResult(kad);
+                ProcessResult(result.data);
             }
             MessageBox.Show(result.message + ". "  + message);
         }
@@ -115,7 +111,7 @@ namespace RenviTec {
                 // Keeps only the returned principals whose sessionId already exists locally. This
                 // deferred Join is enumerated later, against the database as it stands at that
                 // point.
-                var enp = upload.enrollees.Join(context.Enrollees,
+                var matchedEnrollees = upload.enrollees.Join(context.Enrollees,
                                 down => down.sessionId,
                                 e => e.sessionId,
                                 (down, e) => down).AsEnumerable();
@@ -134,7 +130,7 @@ namespace RenviTec {
                 // Each returned record is looked up again by sessionId, and its enrollment number,
                 // expiry and hmoId are copied onto the tracked row. SingleOrDefault throws if two
                 // local rows share a sessionId.
-                foreach (var item in enp) {
+                foreach (var item in matchedEnrollees) {
                     var enrollee = context.Enrollees.SingleOrDefault(i => item.sessionId == i.sessionId);
                     if (enrollee != null) {
                         enrollee.enrolleeNumber = item.enrolleeNumber; enrollee.expiry = item.expiry; enrollee.hmoId = item.hmoId; enrollee.markForUpdate = 0;
@@ -143,20 +139,20 @@ namespace RenviTec {
                 }
             }
             if (upload.spouse != null) {
-                var sps = upload.spouse.Join(context.Spouses,
+                var matchedSpouses = upload.spouse.Join(context.Spouses,
                                             down => down.sessionId,
                                             e => e.sessionId,
                                             (down, e) => down).AsEnumerable();
                 var spouseToSave = upload.spouse.Except(context.Spouses.ToList(), new SpouseComparer());
-                foreach(var enrollee in spouseToSave) {
-                    enrollee.markForUpdate = 0;
+                foreach(var spouse in spouseToSave) {
+                    spouse.markForUpdate = 0;
                 }
                 context.Spouses.AddRange(spouseToSave);
                 // The new spouses are saved before the join below is enumerated. That join queries
                 // the database, so the rows inserted here match too and get updated again in the
                 // loop.
                 context.SaveChanges();
-                foreach (var item in sps) {
+                foreach (var item in matchedSpouses) {
                     var spouse = context.Spouses.SingleOrDefault(i => item.sessionId == i.sessionId);
                     if (spouse != null) {
                         spouse.spouseEnrollmentNumber = item.spouseEnrollmentNumber; spouse.expiry = item.expiry; spouse.markForUpdate = 0;
@@ -165,17 +161,17 @@ namespace RenviTec {
                 }
             }
             if (upload.dependents != null) {
-                var dep = upload.dependents.Join(context.Dependents,
+                var matchedDependents = upload.dependents.Join(context.Dependents,
                                                 down => down.sessionId,
                                                 e => e.sessionId,
                                                 (down, e) => down).AsEnumerable();
                 var depToSave = upload.dependents.Except(context.Dependents.ToList(), new DependentComparer());
-                foreach(var enrollee in depToSave) {
-                    enrollee.markForUpdate = 0;
+                foreach(var dependent in depToSave) {
+                    dependent.markForUpdate = 0;
                 }
                 context.Dependents.AddRange(depToSave);
                 context.SaveChanges();
-                foreach (var item in dep) {
+                foreach (var item in matchedDependents) {
                     var dependent = context.Dependents.SingleOrDefault(i => item.sessionId == i.sessionId);
                     if (dependent != null) {
                         dependent.dependentEnrollmentNumber = item.dependentEnrollmentNumber; dependent.expiry = item.expiry; dependent.markForUpdate = 0;
@@ -185,19 +181,19 @@ namespace RenviTec {
             }
 
             if (upload.fingerprint != null) {
-                var print = upload.fingerprint.Join(context.FingerPrints,
+                var matchedPrints = upload.fingerprint.Join(context.FingerPrints,
                                                 down => down.enroleeFingerPrintId,
                                                 e => e.enroleeFingerPrintId,
                                                 (down, e) => down).AsEnumerable();
                 // Fingerprints are matched on enroleeFingerPrintId, not on sessionId. Only
                 // enrolleeNumber is copied back to them.
                 var printToSave = upload.fingerprint.Except(context.FingerPrints.ToList(), new FingerPrintComparer());
-                foreach(var enrollee in printToSave) {
-                    enrollee.markForUpdate = 0;
+                foreach(var print in printToSave) {
+                    print.markForUpdate = 0;
                 }
                 context.FingerPrints.AddRange(printToSave);
                 context.SaveChanges();
-                foreach (var item in print) {
+                foreach (var item in matchedPrints) {
                     var fp = context.FingerPrints.SingleOrDefault(i => item.enroleeFingerPrintId == i.enroleeFingerPrintId);
                     if (fp != null) {
                         fp.enrolleeNumber = item.enrolleeNumber; fp.markForUpdate = 0;
@@ -210,8 +206,8 @@ namespace RenviTec {
                 // is looked up by sessionId and gets its enrollmentNumber, facilityId and isActive
                 // overwritten.
                 var facilityToSave = upload.facility.Except(context.SubscribedFacilities.ToList(), new FacilityComparer());
-                foreach(var enrollee in facilityToSave) {
-                    enrollee.markForUpdate = 0;
+                foreach(var facility in facilityToSave) {
+                    facility.markForUpdate = 0;
                 }
                 context.SubscribedFacilities.AddRange(facilityToSave);
                 context.SaveChanges();
@@ -224,17 +220,17 @@ namespace RenviTec {
                 }
             }
             if (upload.employeePhoto != null) {
-                var picture = upload.employeePhoto.Join(context.EmployeePhotoes,
+                var matchedPhotos = upload.employeePhoto.Join(context.EmployeePhotoes,
                                                                 down => down.enroleePhotoId,
                                                                 e => e.enroleePhotoId,
                                                                 (down, e) => down).AsEnumerable();
                 var photoToSave = upload.employeePhoto.Except(context.EmployeePhotoes.ToList(), new PhotoComparer());
-                foreach(var enrollee in photoToSave) {
-                    enrollee.markForUpdate = 0;
+                foreach(var photo in photoToSave) {
+                    photo.markForUpdate = 0;
                 }
                 context.EmployeePhotoes.AddRange(photoToSave);
                 context.SaveChanges();
-                foreach (var item in picture) {
+                foreach (var item in matchedPhotos) {
                     var pic = context.EmployeePhotoes.SingleOrDefault(i => item.enroleePhotoId == i.enroleePhotoId);
                     if (pic != null) {
                         pic.enrolleeNumber = item.enrolleeNumber; pic.markForUpdate = 0;
