@@ -1,9 +1,6 @@
 using BusinessLogic;
 using DataLayer;
 using DPFP;
-using DPFP.Processing;
-using DPFP.Verification;
-using System.IO;
 using System.Linq;
 
 namespace RenviTec
@@ -19,34 +16,25 @@ namespace RenviTec
         /// </summary>
         public bool CheckIfFingerExist(Template template)
         {
-            EnrolleeDbAccess e = new EnrolleeDbAccess();
+            EnrolleeDbAccess enrolleeDb = new EnrolleeDbAccess();
             bool fingerFound = false;
 
 
-            DPFP.Verification.Verification Verificator = new DPFP.Verification.Verification();
-
-            DPFP.Processing.FeatureExtraction Extractor = new DPFP.Processing.FeatureExtraction();  // The feature extractor
-            DPFP.Verification.Verification.Result result = new DPFP.Verification.Verification.Result();
-            DPFP.FeatureSet features = new FeatureSet();
-
-            DPFP.Template tpltTemp = new DPFP.Template();
-
-            DPFP.Sample sample = new DPFP.Sample();
+            DPFP.Template storedTemplate = new DPFP.Template();
 
 
             try
             {
                 // An SDK error on any stored template ends the whole scan. The method then returns
                 // false, even if later records were never checked.
-                foreach (FingerPrint f in e.GetFingerPrints())
+                foreach (FingerPrint f in enrolleeDb.GetFingerPrints())
                 {
                     var byteData = f.fingerTemplate.ToArray();
 
-                    var template2 = new MemoryStream(byteData);
                     // The same Template object is refilled on each pass, so only the current
                     // record's data is held when it is compared by its bytes.
-                    tpltTemp.DeSerialize(byteData);
-                    if (tpltTemp.Bytes.SequenceEqual(template.Bytes))
+                    storedTemplate.DeSerialize(byteData);
+                    if (storedTemplate.Bytes.SequenceEqual(template.Bytes))
                     {
                         fingerFound = true;
                         break;

@@ -25,31 +25,6 @@ namespace DPFP
             get { return data.ToArray(); }
         }
     }
-
-    public class FeatureSet
-    {
-    }
-
-    public class Sample
-    {
-    }
-}
-
-namespace DPFP.Processing
-{
-    public class FeatureExtraction
-    {
-    }
-}
-
-namespace DPFP.Verification
-{
-    public class Verification
-    {
-        public class Result
-        {
-        }
-    }
 }
 
 namespace DPFP.Error
