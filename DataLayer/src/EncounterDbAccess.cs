@@ -195,10 +195,10 @@ namespace DataLayer
           /// Same upsert pattern. On update, encounterVisitId, folderNo and amountApproved keep
           /// their stored values.
           /// </summary>
-          public encounterDiagnosisDetail SaveEncounterDiagnosis(encounterDiagnosisDetail eLabDetail)
+          public encounterDiagnosisDetail SaveEncounterDiagnosis(encounterDiagnosisDetail eDiagnosisDetail)
         {
             Boolean isNew = false;
-            var encounterDiagnosisDetailEntity = encounterDBContext.encounterDiagnosisDetails.SingleOrDefault(r => r.id == eLabDetail.id || r.sessionId == eLabDetail.sessionId);
+            var encounterDiagnosisDetailEntity = encounterDBContext.encounterDiagnosisDetails.SingleOrDefault(r => r.id == eDiagnosisDetail.id || r.sessionId == eDiagnosisDetail.sessionId);
             if (encounterDiagnosisDetailEntity == null)
             {
                 encounterDiagnosisDetailEntity = new encounterDiagnosisDetail();
@@ -207,22 +207,22 @@ namespace DataLayer
 
             if (encounterDiagnosisDetailEntity.id > 0)
             {
-                encounterDiagnosisDetailEntity.description = eLabDetail.description;
-                encounterDiagnosisDetailEntity.icdCode = eLabDetail.icdCode;
-                encounterDiagnosisDetailEntity.actionId = eLabDetail.actionId;
-                encounterDiagnosisDetailEntity.comment = eLabDetail.comment;
+                encounterDiagnosisDetailEntity.description = eDiagnosisDetail.description;
+                encounterDiagnosisDetailEntity.icdCode = eDiagnosisDetail.icdCode;
+                encounterDiagnosisDetailEntity.actionId = eDiagnosisDetail.actionId;
+                encounterDiagnosisDetailEntity.comment = eDiagnosisDetail.comment;
             }
             else
             {
                 isNew = true;
-                eLabDetail.tsDate = DateTime.Now;
-                eLabDetail.sessionId = Guid.NewGuid().ToString();
-                encounterDBContext.encounterDiagnosisDetails.Add(eLabDetail);
+                eDiagnosisDetail.tsDate = DateTime.Now;
+                eDiagnosisDetail.sessionId = Guid.NewGuid().ToString();
+                encounterDBContext.encounterDiagnosisDetails.Add(eDiagnosisDetail);
             }
             encounterDBContext.SaveChanges();
             if (isNew)
             {
-                return eLabDetail;
+                return eDiagnosisDetail;
             }
             return encounterDiagnosisDetailEntity;
         }
@@ -311,9 +311,9 @@ namespace DataLayer
             // InvalidOperationException, so one incomplete row fails the whole list.
             return GetAllEncounterDrugs().Join(
                                     GetAllDrugs(),
-                                    wo => wo.drugId.Value,
-                                    p => p.id,
-                                     (order, plan) => new FullEncounterDrugs
+                                    order => order.drugId.Value,
+                                    drug => drug.id,
+                                     (order, drug) => new FullEncounterDrugs
                                      {
                                          id = (int)order.id,
                                          encounterId = (int)order.encounterId.Value,
@@ -325,7 +325,7 @@ namespace DataLayer
                                          description = order.description,
                                          tsDate = order.tsDate,
                                          quantity = (int)order.quantity.Value,
-                                         drugDetailName = plan.drugName,
+                                         drugDetailName = drug.drugName,
                                          unitPrice = order.unitPrice,
                                          amount = order.amount,
                                          comment = order.comment,
@@ -345,9 +345,9 @@ namespace DataLayer
         {
             return GetAllEncounterLabs().Join(
                                     GetAllLabTests(),
-                                    wo => wo.labTestId.Value,
-                                    p => p.id,
-                                     (order, plan) => new FullEncounterLabs
+                                    order => order.labTestId.Value,
+                                    labTest => labTest.id,
+                                     (order, labTest) => new FullEncounterLabs
                                      {
                                          id = (int)order.id,
                                          encounterId = (int)order.encounterId.Value,
@@ -355,7 +355,7 @@ namespace DataLayer
                                          labTestId = (int)order.labTestId.Value,                                      
                                          description = order.description,                                         
                                          tsDate = order.tsDate,
-                                         testName = plan.testName,
+                                         testName = labTest.testName,
                                          unitPrice = order.unitPrice,
                                          actionId = (int)order.actionId.Value,
                                          amount = order.amount,
@@ -376,9 +376,9 @@ namespace DataLayer
         {
             return GetAllEncounterDiagnosisDetail().Join(
                                     GetAllDiagnosis(),
-                                    wo => wo.icdCode,
-                                    p => p.icdCode,
-                                     (order, plan) => new FullEncounterDiagnosis
+                                    order => order.icdCode,
+                                    diagnosis => diagnosis.icdCode,
+                                     (order, diagnosis) => new FullEncounterDiagnosis
                                      {
                                          id = order.id,
                                          encounterId = order.encounterVisitId,
@@ -386,7 +386,7 @@ namespace DataLayer
                                          icdCode = order.icdCode,
                                          description = order.description,
                                          tsDate = order.tsDate,
-                                        diagnosisName = plan.diagnosisName,
+                                        diagnosisName = diagnosis.diagnosisName,
                                         actionId = (int)order.actionId.Value,
                                         comment = order.comment
                                      }).ToList();
@@ -403,9 +403,9 @@ namespace DataLayer
         {
             return GetAllEncounterRadiology().Join(
                                     GetAllRadiology(),
-                                    wo => wo.radiologyId.Value,
-                                    p => p.id,
-                                     (order, plan) => new FullEncounterRadiology
+                                    order => order.radiologyId.Value,
+                                    radiology => radiology.id,
+                                     (order, radiology) => new FullEncounterRadiology
                                      {
                                          id = order.id,
                                          encounterId = order.encounterId,
@@ -414,7 +414,7 @@ namespace DataLayer
                                         
                                          description = order.description,
                                          tsDate = order.tsDate,
-                                         serviceDetailName = plan.description,                                        
+                                         serviceDetailName = radiology.description,                                        
                                          unitPrice = order.unitPrice
 
                                      }).ToList();
@@ -431,9 +431,9 @@ namespace DataLayer
         {
             return GetAllEncounterServices().Join(
                                     GetAllProfessionalServices(),
-                                    wo => wo.serviceId.Value,
-                                    p => p.id,
-                                     (order, plan) => new FullEncounterServices
+                                    order => order.serviceId.Value,
+                                    service => service.id,
+                                     (order, service) => new FullEncounterServices
                                      {
                                          id = order.id,
                                          encounterId = order.encounterId,
@@ -441,7 +441,7 @@ namespace DataLayer
                                          serviceId = (int)order.serviceId.Value,
                                          description = order.description,
                                          tsDate = order.tsDate,
-                                         serviceDetailName = plan.description,                                        
+                                         serviceDetailName = service.description,                                        
                                          unitPrice = order.unitPrice,
                                          actionId = (int)order.actionId.Value,
                                          amount = order.amount,
@@ -501,10 +501,10 @@ namespace DataLayer
         /// Same upsert pattern. On update only comment, ApprovalInstanceId and approvedBy are
         /// copied.
         /// </summary>
-        public EncounterApproval SaveEncounterApproval(EncounterApproval eRadiology)
+        public EncounterApproval SaveEncounterApproval(EncounterApproval eApproval)
         {
             Boolean isNew = false;
-            var EncounterApprovalEntity = encounterDBContext.EncounterApprovals.SingleOrDefault(r => r.id == eRadiology.id || r.sessionId == eRadiology.sessionId);
+            var EncounterApprovalEntity = encounterDBContext.EncounterApprovals.SingleOrDefault(r => r.id == eApproval.id || r.sessionId == eApproval.sessionId);
             if (EncounterApprovalEntity == null)
             {
                 EncounterApprovalEntity = new EncounterApproval();
@@ -513,22 +513,22 @@ namespace DataLayer
 
             if (EncounterApprovalEntity.id > 0)
             {
-                EncounterApprovalEntity.comment = eRadiology.comment;
-                EncounterApprovalEntity.ApprovalInstanceId = eRadiology.ApprovalInstanceId;
-                EncounterApprovalEntity.approvedBy = eRadiology.approvedBy;
+                EncounterApprovalEntity.comment = eApproval.comment;
+                EncounterApprovalEntity.ApprovalInstanceId = eApproval.ApprovalInstanceId;
+                EncounterApprovalEntity.approvedBy = eApproval.approvedBy;
                 
             }
             else
             {
                 isNew = true;
-                eRadiology.tsDate = DateTime.Now;
-                eRadiology.sessionId = Guid.NewGuid().ToString();
-                encounterDBContext.EncounterApprovals.Add(eRadiology);
+                eApproval.tsDate = DateTime.Now;
+                eApproval.sessionId = Guid.NewGuid().ToString();
+                encounterDBContext.EncounterApprovals.Add(eApproval);
             }
             encounterDBContext.SaveChanges();
             if (isNew)
             {
-                return eRadiology;
+                return eApproval;
             }
             return EncounterApprovalEntity;
         }
@@ -553,9 +553,9 @@ namespace DataLayer
         public List<long?> GetUserApprovalStageId(string UserId)
         {
             // Materialised first so that the next query can translate Contains into an IN list.
-            var userRoles = encounterDBContext.UserRoles.Where(e => e.userId == UserId).Select(e => e.roleId).ToList();
-            var roles = encounterDBContext.Roles.Where(e => userRoles.Contains(e.roleId) && e.ApprovalStageId != null).Select(e => e.ApprovalStageId).ToList();
-            return roles;
+            var roleIds = encounterDBContext.UserRoles.Where(e => e.userId == UserId).Select(e => e.roleId).ToList();
+            var stageIds = encounterDBContext.Roles.Where(e => roleIds.Contains(e.roleId) && e.ApprovalStageId != null).Select(e => e.ApprovalStageId).ToList();
+            return stageIds;
         }
 
 
