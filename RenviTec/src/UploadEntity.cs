@@ -46,9 +46,9 @@ namespace RenviTec
     /// </summary>
     public class EnrolleeComparer : IEqualityComparer<Enrollee>
     {
-        public bool Equals(Enrollee emp1, Enrollee emp2)
+        public bool Equals(Enrollee x, Enrollee y)
         {
-            if (emp1.sessionId == emp2.sessionId)
+            if (x.sessionId == y.sessionId)
             {
                 return true;
             }
@@ -67,9 +67,9 @@ namespace RenviTec
 
     public class SpouseComparer : IEqualityComparer<Spouse>
     {
-        public bool Equals(Spouse emp1, Spouse emp2)
+        public bool Equals(Spouse x, Spouse y)
         {
-            if (emp1.sessionId == emp2.sessionId)
+            if (x.sessionId == y.sessionId)
             {
                 return true;
             }
@@ -84,9 +84,9 @@ namespace RenviTec
 
     public class DependentComparer : IEqualityComparer<Dependent>
     {
-        public bool Equals(Dependent emp1, Dependent emp2)
+        public bool Equals(Dependent x, Dependent y)
         {
-            if (emp1.sessionId == emp2.sessionId)
+            if (x.sessionId == y.sessionId)
             {
                 return true;
             }
@@ -105,9 +105,9 @@ namespace RenviTec
     /// </summary>
     public class FingerPrintComparer : IEqualityComparer<FingerPrint>
     {
-        public bool Equals(FingerPrint emp1, FingerPrint emp2)
+        public bool Equals(FingerPrint x, FingerPrint y)
         {
-            if (emp1.enroleeFingerPrintId == emp2.enroleeFingerPrintId)
+            if (x.enroleeFingerPrintId == y.enroleeFingerPrintId)
             {
                 return true;
             }
@@ -126,9 +126,9 @@ namespace RenviTec
     /// </summary>
     public class PhotoComparer : IEqualityComparer<EmployeePhoto>
     {
-        public bool Equals(EmployeePhoto emp1, EmployeePhoto emp2)
+        public bool Equals(EmployeePhoto x, EmployeePhoto y)
         {
-            if (emp1.enroleePhotoId == emp2.enroleePhotoId)
+            if (x.enroleePhotoId == y.enroleePhotoId)
             {
                 return true;
             }
@@ -147,9 +147,9 @@ namespace RenviTec
     /// </summary>
     public class RequestComparer : IEqualityComparer<PinRequest>
     {
-        public bool Equals(PinRequest emp1, PinRequest emp2)
+        public bool Equals(PinRequest x, PinRequest y)
         {
-            if (emp1.id == emp2.id)
+            if (x.id == y.id)
             {
                 return true;
             }
@@ -164,9 +164,9 @@ namespace RenviTec
 
     public class GeneratedPINComparer : IEqualityComparer<GeneratedPIN>
     {
-        public bool Equals(GeneratedPIN emp1, GeneratedPIN emp2)
+        public bool Equals(GeneratedPIN x, GeneratedPIN y)
         {
-            if (emp1.id == emp2.id)
+            if (x.id == y.id)
             {
                 return true;
             }
@@ -181,9 +181,9 @@ namespace RenviTec
 
     public class GeneratedPINDComparer : IEqualityComparer<GeneratedPINDetail>
     {
-        public bool Equals(GeneratedPINDetail emp1, GeneratedPINDetail emp2)
+        public bool Equals(GeneratedPINDetail x, GeneratedPINDetail y)
         {
-            if (emp1.id == emp2.id)
+            if (x.id == y.id)
             {
                 return true;
             }
@@ -202,9 +202,9 @@ namespace RenviTec
     /// </summary>
     public class FacilityComparer : IEqualityComparer<SubscribedFacility>
     {
-        public bool Equals(SubscribedFacility emp1, SubscribedFacility emp2)
+        public bool Equals(SubscribedFacility x, SubscribedFacility y)
         {
-            if (emp1.sessionId == emp2.sessionId)
+            if (x.sessionId == y.sessionId)
             {
                 return true;
             }
@@ -222,9 +222,9 @@ namespace RenviTec
     /// </summary>
     public class DesktopComparer : IEqualityComparer<DesktopUser>
     {
-        public bool Equals(DesktopUser emp1, DesktopUser emp2)
+        public bool Equals(DesktopUser x, DesktopUser y)
         {
-            if (emp1.sessionId == emp2.sessionId)
+            if (x.sessionId == y.sessionId)
             {
                 return true;
             }
