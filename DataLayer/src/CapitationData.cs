@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 
-//Capitation
-
 namespace DataLayer
 {
     /// <summary>

@@ -25,16 +25,16 @@ namespace DataLayer
         /// </summary>
         public AspNetUser GetCurrentUserInfo(string userName)
         {
-            AspNetUser aspUsers = new AspNetUser();
+            AspNetUser aspUser = new AspNetUser();
             try
             {
-                aspUsers = dbContext.AspNetUsers.SingleOrDefault(u => u.UserName == userName) ?? new AspNetUser();
+                aspUser = dbContext.AspNetUsers.SingleOrDefault(u => u.UserName == userName) ?? new AspNetUser();
             }
             catch (Exception)
             {
-                aspUsers = new AspNetUser();
+                aspUser = new AspNetUser();
             }
-            return aspUsers;
+            return aspUser;
         }
 
         /// <summary>

@@ -34,21 +34,21 @@ namespace RenviTec
                 MessageBox.Show("Enrollment Number is required", "Error");
                 return;
             }
-            var p = db.GetEnrolleeForRenewal(enrolleeNumber);
+            var member = db.GetEnrolleeForRenewal(enrolleeNumber);
             // An Id above 0 means the enrollment number matched a member.
-            if (p.Id > 0)
+            if (member.Id > 0)
             {
-                txtFirstName.Text = p.FirstName;
-                txtSurname.Text = p.Surname;
-                txtOthername.Text = p.OtherNames;
-                txtGender.Text = p.Gender;
-                txtWard.Text = p.Ward;
-                txtFacility.Text = p.FacilityName;
+                txtFirstName.Text = member.FirstName;
+                txtSurname.Text = member.Surname;
+                txtOthername.Text = member.OtherNames;
+                txtGender.Text = member.Gender;
+                txtWard.Text = member.Ward;
+                txtFacility.Text = member.FacilityName;
                 metroTabControl1.SelectedIndex = metroTabControl1.SelectedIndex + 1;
                 tabPIN.IsAccessible = true;
                 tabPIN.Enabled = true;
                 // Kept for the renewal step, which relies on a lookup having succeeded first.
-                enrolleeTypeId = p.EnrolleeTypeId;
+                enrolleeTypeId = member.EnrolleeTypeId;
                 this.enrolleeNumber = enrolleeNumber;
                 
             }
