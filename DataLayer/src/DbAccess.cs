@@ -181,13 +181,11 @@ namespace DataLayer
         /// </summary>
         public PinRequest GetPINRequestForProcessing(string sessionId)
         {
-            PinRequest pinReq = dbContext.PinRequests.SingleOrDefault(r => r.sessionId == sessionId) ?? new PinRequest() { id = 0 };
-            return pinReq;
+            return dbContext.PinRequests.SingleOrDefault(r => r.sessionId == sessionId) ?? new PinRequest() { id = 0 };
         }
         public PINType GetPINType(int pinTypeId)
         {
-            PINType pinType = dbContext.PINTypes.SingleOrDefault(r => r.id == pinTypeId) ?? new PINType() { id = 0 };
-            return pinType;
+            return dbContext.PINTypes.SingleOrDefault(r => r.id == pinTypeId) ?? new PINType() { id = 0 };
         }
         public long SaveGeneratedPinBatchNo(GeneratedPIN batchNo)
         {

@@ -554,8 +554,7 @@ namespace DataLayer
         {
             // Materialised first so that the next query can translate Contains into an IN list.
             var roleIds = encounterDBContext.UserRoles.Where(e => e.userId == UserId).Select(e => e.roleId).ToList();
-            var stageIds = encounterDBContext.Roles.Where(e => roleIds.Contains(e.roleId) && e.ApprovalStageId != null).Select(e => e.ApprovalStageId).ToList();
-            return stageIds;
+            return encounterDBContext.Roles.Where(e => roleIds.Contains(e.roleId) && e.ApprovalStageId != null).Select(e => e.ApprovalStageId).ToList();
         }
 
 
