@@ -10,7 +10,7 @@ namespace RenviTec
         /// </summary>
         public const int MaxFingers = 10;
 
-        public int MaxEnrollFingerCount = 10;
+        public int MaxEnrollFingerCount = MaxFingers;
         public bool IsEventHandlerSucceeds = true;
 
         public int EnrolleeId;
